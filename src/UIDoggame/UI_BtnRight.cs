@@ -1,0 +1,32 @@
+using FairyGUI;
+using FairyGUI.Utils;
+
+namespace UIDoggame
+{
+	/// <summary>
+	/// Generated button with two images.
+	/// </summary>
+	public class UI_BtnRight: GButton
+	{
+		public Controller m_button;
+		public GImage m_n0;
+		public GImage m_n1;
+		public const string URL = "ui://nttwkbgrmeq4d29m";
+
+		public static UI_BtnRight CreateInstance()
+		{
+			return (UI_BtnRight)UIPackage.CreateObject("UIDoggame", "BtnRight");
+		}
+		/// <summary>
+		/// Controller 0 and children 0 to 1 are bound by index. This depends on the layout order.
+		/// </summary>
+		public override void ConstructFromXML(XML xml)
+		{
+			base.ConstructFromXML(xml);
+
+			m_button = GetControllerAt(0);
+			m_n0 = (GImage)GetChildAt(0);
+			m_n1 = (GImage)GetChildAt(1);
+		}
+	}
+}
