@@ -660,7 +660,7 @@ public class LevelController : MonoBehaviour
     /// </summary>
     /// <param name="m_trans"></param>
     /// <param name="needLock"></param>
-    public void playTransIndex(Transition m_trans, bool needLock)
+    public void playTransIndex(Transition m_trans, bool needLock = false)
     {
         isObj1AndObj2HaveEvent = true;
         lockLevel();

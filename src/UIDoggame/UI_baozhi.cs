@@ -6,7 +6,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Generated prop with one image and one transition.
 	/// </summary>
-	public class UI_baozhi: GComponent
+	public class UI_baozhi: BangdingComponent
 	{
 		public GImage m_n198;
 		public Transition m_selected;

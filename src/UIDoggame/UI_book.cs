@@ -6,7 +6,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Generated prop with one image and one transition.
 	/// </summary>
-	public class UI_book: GComponent
+	public class UI_book: BangdingComponent
 	{
 		public GImage m_n170;
 		public Transition m_selected;

@@ -6,7 +6,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Generated single-image component.
 	/// </summary>
-	public class UI_caocong: GComponent
+	public class UI_caocong: BangdingComponent
 	{
 		public GImage m_n231;
 		public const string URL = "ui://nttwkbgrnmcbd2kl";

@@ -6,7 +6,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Generated prop with one image and one transition.
 	/// </summary>
-	public class UI_caodui: GComponent
+	public class UI_caodui: BangdingComponent
 	{
 		public GImage m_n72;
 		public Transition m_selected;

@@ -6,7 +6,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Generated prop with one image and one transition.
 	/// </summary>
-	public class UI_caodui2: GComponent
+	public class UI_caodui2: BangdingComponent
 	{
 		public GImage m_n169;
 		public Transition m_selected;

@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Binds the image and the "selected" transition of the designed "chaidui" component.
 	/// </summary>
-	public class UI_chaidui : GComponent
+	public class UI_chaidui : BangdingComponent
 	{
 		public GImage m_n76;
 		public Transition m_selected;

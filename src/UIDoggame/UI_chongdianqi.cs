@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Binds the image and the "selected" transition of the designed "chongdianqi" component.
 	/// </summary>
-	public class UI_chongdianqi : GComponent
+	public class UI_chongdianqi : BangdingComponent
 	{
 		public GImage m_n200;
 		public Transition m_selected;

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace UIDoggame
 {
-	public class UI_ciniao1 : GComponent
+	public class UI_ciniao1 : BangdingComponent
 	{
 		public GImage m_n225;
 		public Transition m_selected;

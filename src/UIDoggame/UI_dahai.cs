@@ -6,7 +6,7 @@ namespace UIDoggame
 	using FairyGUI.Utils;
 	using global::DG.Tweening;
 
-	public class UI_dahai : GComponent
+	public class UI_dahai : BangdingComponent
 	{
 		public GImage m_n1;
 		public Transition m_selected;

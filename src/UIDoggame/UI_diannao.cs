@@ -6,7 +6,7 @@ namespace UIDoggame
 	using FairyGUI.Utils;
 	using global::DG.Tweening;
 
-	public class UI_diannao : GComponent
+	public class UI_diannao : BangdingComponent
 	{
 		public GImage m_n201;
 		public Transition m_selected;

@@ -6,7 +6,7 @@ namespace UIDoggame
 	using FairyGUI.Utils;
 	using global::DG.Tweening;
 
-	public class UI_diaochuang : GComponent
+	public class UI_diaochuang : BangdingComponent
 	{
 		public GImage m_n147;
 		public Transition m_selected;

@@ -6,7 +6,7 @@ namespace UIDoggame
 	using FairyGUI.Utils;
 	using global::DG.Tweening;
 
-	public class UI_diaoxiangnan : GComponent
+	public class UI_diaoxiangnan : BangdingComponent
 	{
 		public GImage m_n236;
 		public Transition m_selected;

@@ -6,7 +6,7 @@ namespace UIDoggame
 	using FairyGUI.Utils;
 	using global::DG.Tweening;
 
-	public class UI_diaoxiangnv : GComponent
+	public class UI_diaoxiangnv : BangdingComponent
 	{
 		public GImage m_n262;
 		public Transition m_selected;

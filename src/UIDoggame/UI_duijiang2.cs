@@ -6,7 +6,7 @@ namespace UIDoggame
 	using FairyGUI.Utils;
 	using global::DG.Tweening;
 
-	public class UI_duijiang2 : GComponent
+	public class UI_duijiang2 : BangdingComponent
 	{
 		public GImage m_n267;
 		public Transition m_selected;

@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_equan : FairyGUI.GComponent
+    public class UI_equan : BangdingComponent
     {
         public FairyGUI.GImage m_n90;
         public FairyGUI.Transition m_selected;

@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_fengshenbang : FairyGUI.GComponent
+    public class UI_fengshenbang : BangdingComponent
     {
         public FairyGUI.Controller m_c1;
         public FairyGUI.GImage m_n187;

@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_fireeffect : FairyGUI.GComponent
+    public class UI_fireeffect : BangdingComponent
     {
         public FairyGUI.GImage m_n80;
         public FairyGUI.GImage m_n81;

@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_fireeffect1 : FairyGUI.GComponent
+    public class UI_fireeffect1 : BangdingComponent
     {
         public FairyGUI.GImage m_n80;
         public FairyGUI.GImage m_n81;

@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_futejia : FairyGUI.GComponent
+    public class UI_futejia : BangdingComponent
     {
         public FairyGUI.GImage m_n0;
         public FairyGUI.Transition m_selected;

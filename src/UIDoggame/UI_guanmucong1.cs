@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_guanmucong1 : FairyGUI.GComponent
+    public class UI_guanmucong1 : BangdingComponent
     {
         public FairyGUI.GImage m_n215;
         public FairyGUI.Transition m_selected;

@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_guizi : FairyGUI.GComponent
+    public class UI_guizi : BangdingComponent
     {
         public FairyGUI.GImage m_n204;
         public FairyGUI.Transition m_selected;

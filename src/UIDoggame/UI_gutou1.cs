@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_gutou1 : FairyGUI.GComponent
+    public class UI_gutou1 : BangdingComponent
     {
         public FairyGUI.GImage m_n173;
         public FairyGUI.Transition m_selected;

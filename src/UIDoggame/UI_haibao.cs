@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_haibao : FairyGUI.GComponent
+    public class UI_haibao : BangdingComponent
     {
         public FairyGUI.GImage m_n203;
         public FairyGUI.Transition m_selected;

@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_haicao2 : FairyGUI.GComponent
+    public class UI_haicao2 : BangdingComponent
     {
         public FairyGUI.GImage m_n153;
         public FairyGUI.Transition m_selected;

@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_houzi : FairyGUI.GComponent
+    public class UI_houzi : BangdingComponent
     {
         public FairyGUI.GImage m_n207;
         public FairyGUI.Transition m_selected;

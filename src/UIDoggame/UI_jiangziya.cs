@@ -7,7 +7,7 @@ namespace UIDoggame
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class UI_jiangziya : FairyGUI.GComponent
+    public class UI_jiangziya : BangdingComponent
     {
         public FairyGUI.GImage m_n175;
         public FairyGUI.Transition m_selected;

@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with one image and one transition, both bound by index.
 	/// </summary>
-	public class UI_liekaidemuxiang : GComponent
+	public class UI_liekaidemuxiang : BangdingComponent
 	{
 		public GImage m_n0;
 		public Transition m_selected;

@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with a single movie clip and a transition.
 	/// </summary>
-	public class UI_man11 : GComponent
+	public class UI_man11 : BangdingComponent
 	{
 		public GMovieClip m_n105;
 		public Transition m_selected;

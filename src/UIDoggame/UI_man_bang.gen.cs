@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with an image at child 0 and a transition at transition slot 0.
 	/// </summary>
-	public class UI_man_bang : GComponent
+	public class UI_man_bang : BangdingComponent
 	{
 		public GImage m_n209;
 		public Transition m_selected;

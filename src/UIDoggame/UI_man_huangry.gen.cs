@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with a movie clip, three images and three transitions, each bound by index.
 	/// </summary>
-	public class UI_man_huangry : GComponent
+	public class UI_man_huangry : BangdingComponent
 	{
 		public GMovieClip m_n64;
 		public GImage m_n65;

@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with a movie clip at child 0, an image at child 1 and one transition.
 	/// </summary>
-	public class UI_man_huangry1 : GComponent
+	public class UI_man_huangry1 : BangdingComponent
 	{
 		public GMovieClip m_n152;
 		public GImage m_n153;

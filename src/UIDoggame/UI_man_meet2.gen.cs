@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with two images and one transition, bound by index.
 	/// </summary>
-	public class UI_man_meet2 : GComponent
+	public class UI_man_meet2 : BangdingComponent
 	{
 		public GImage m_n178;
 		public GImage m_n179;

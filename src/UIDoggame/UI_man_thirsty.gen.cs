@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with a movie clip, an image and one transition.
 	/// </summary>
-	public class UI_man_thirsty : GComponent
+	public class UI_man_thirsty : BangdingComponent
 	{
 		public GMovieClip m_n1;
 		public GImage m_n2;

@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with one image and one transition, bound by position.
 	/// </summary>
-	public class UI_mugan : GComponent
+	public class UI_mugan : BangdingComponent
 	{
 		public GImage m_n0;
 		public Transition m_selected;

@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with one image and one transition, bound by index.
 	/// </summary>
-	public class UI_mutiao : GComponent
+	public class UI_mutiao : BangdingComponent
 	{
 		public GImage m_n0;
 		public Transition m_selected;

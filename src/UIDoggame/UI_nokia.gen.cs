@@ -7,7 +7,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Widget with one image and one transition.
 	/// </summary>
-	public class UI_nokia : GComponent
+	public class UI_nokia : BangdingComponent
 	{
 		public GImage m_n199;
 		public Transition m_selected;

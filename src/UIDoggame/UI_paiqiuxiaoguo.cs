@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Component "paiqiuxiaoguo" with two images, a UI_mask and a "selected" transition.
     /// </summary>
-    public class UI_paiqiuxiaoguo : FairyGUI.GComponent
+    public class UI_paiqiuxiaoguo : BangdingComponent
     {
         public FairyGUI.GImage m_n2;
         public FairyGUI.GImage m_n7;

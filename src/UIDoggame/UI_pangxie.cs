@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "pangxie": one image plus the transition played when the item is selected.
     /// </summary>
-    public class UI_pangxie : FairyGUI.GComponent
+    public class UI_pangxie : BangdingComponent
     {
         public FairyGUI.GImage m_n0;
         public FairyGUI.Transition m_selected;

@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "shibei1": one image plus a "selected" transition.
     /// </summary>
-    public class UI_shibei1 : FairyGUI.GComponent
+    public class UI_shibei1 : BangdingComponent
     {
         public FairyGUI.GImage m_n202;
         public FairyGUI.Transition m_selected;

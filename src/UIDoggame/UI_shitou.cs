@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "shitou": one image plus a "selected" transition.
     /// </summary>
-    public class UI_shitou : FairyGUI.GComponent
+    public class UI_shitou : BangdingComponent
     {
         public FairyGUI.GImage m_n143;
         public FairyGUI.Transition m_selected;

@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "shizijia": one image plus a "selected" transition.
     /// </summary>
-    public class UI_shizijia : FairyGUI.GComponent
+    public class UI_shizijia : BangdingComponent
     {
         public FairyGUI.GImage m_n86;
         public FairyGUI.Transition m_selected;

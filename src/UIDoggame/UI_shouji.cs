@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "shouji": one image plus a "selected" transition.
     /// </summary>
-    public class UI_shouji : FairyGUI.GComponent
+    public class UI_shouji : BangdingComponent
     {
         public FairyGUI.GImage m_n209;
         public FairyGUI.Transition m_selected;

@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "sleepdog": one image plus a "selected" transition.
     /// </summary>
-    public class UI_sleepdog : FairyGUI.GComponent
+    public class UI_sleepdog : BangdingComponent
     {
         public FairyGUI.GImage m_n157;
         public FairyGUI.Transition m_selected;

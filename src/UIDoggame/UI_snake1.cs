@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "snake1": one image plus a "selected" transition.
     /// </summary>
-    public class UI_snake1 : FairyGUI.GComponent
+    public class UI_snake1 : BangdingComponent
     {
         public FairyGUI.GImage m_n200;
         public FairyGUI.Transition m_selected;

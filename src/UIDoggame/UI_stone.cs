@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "stone": one image plus a "selected" transition; UI_story uses it as a child.
     /// </summary>
-    public class UI_stone : FairyGUI.GComponent
+    public class UI_stone : BangdingComponent
     {
         public FairyGUI.GImage m_n60;
         public FairyGUI.Transition m_selected;

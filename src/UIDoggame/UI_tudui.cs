@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "tudui": one image plus a transition named t0 rather than "selected".
     /// </summary>
-    public class UI_tudui : FairyGUI.GComponent
+    public class UI_tudui : BangdingComponent
     {
         public FairyGUI.GImage m_n164;
         public FairyGUI.Transition m_t0;

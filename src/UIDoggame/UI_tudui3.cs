@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "tudui3": one image plus a "selected" transition.
     /// </summary>
-    public class UI_tudui3 : FairyGUI.GComponent
+    public class UI_tudui3 : BangdingComponent
     {
         public FairyGUI.GImage m_n205;
         public FairyGUI.Transition m_selected;

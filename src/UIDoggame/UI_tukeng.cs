@@ -3,7 +3,7 @@ namespace UIDoggame
     /// <summary>
     /// Binds "tukeng": one image plus a "selected" transition.
     /// </summary>
-    public class UI_tukeng : FairyGUI.GComponent
+    public class UI_tukeng : BangdingComponent
     {
         public FairyGUI.GImage m_n203;
         public FairyGUI.Transition m_selected;

@@ -6,7 +6,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Binding for an animated prop with a controller and two transitions.
 	/// </summary>
-	public class UI_woodbox : GComponent
+	public class UI_woodbox : BangdingComponent
 	{
 		public Controller m_c1;
 		public GImage m_n58;

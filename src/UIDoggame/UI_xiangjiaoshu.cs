@@ -6,7 +6,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Binding for an animated prop of two images and one transition.
 	/// </summary>
-	public class UI_xiangjiaoshu : GComponent
+	public class UI_xiangjiaoshu : BangdingComponent
 	{
 		public GImage m_n168;
 		public GImage m_n169;

@@ -6,7 +6,7 @@ namespace UIDoggame
 	/// <summary>
 	/// Binding for a prop with one image and a selected transition.
 	/// </summary>
-	public class UI_ximiedegouhuo : GComponent
+	public class UI_ximiedegouhuo : BangdingComponent
 	{
 		public GImage m_n0;
 		public Transition m_selected;
