@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
 
 /// <summary>Runs the built start with a fresh prefs file and typed commands, as a user would.</summary>
 public static class Game
@@ -30,5 +32,25 @@ public static class Game
     public static string NewPrefs()
     {
         return Path.Combine(Path.GetTempPath(), "doggame-" + Guid.NewGuid().ToString("N") + ".json");
+    }
+
+    /// <summary>Commands that open level N from the level list of chapter 1, after the start.</summary>
+    public static string Enter(int level)
+    {
+        return "wait 2.5; click btnStart; click btnStartChapter1; click glistLevels/#" + (level - 1) + "; wait 3";
+    }
+
+    /// <summary>A prefs file of a started game whose twenty levels are all unlocked.</summary>
+    public static string AllLevelsUnlocked()
+    {
+        string prefs = NewPrefs();
+        Play("wait 0.2", prefs);
+        JsonNode root = JsonNode.Parse(File.ReadAllText(prefs));
+        JsonObject levels = JsonNode.Parse((string)root["LevelsState"]).AsObject();
+        foreach (string name in levels.Select(p => p.Key).ToList())
+            if (name != "Level_chapter2") levels[name] = 1;
+        root["LevelsState"] = levels.ToJsonString();
+        File.WriteAllText(prefs, root.ToJsonString());
+        return prefs;
     }
 }
