@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
+using Xunit;
 
 /// <summary>Runs the built start with a fresh prefs file and typed commands, as a user would.</summary>
 public static class Game
@@ -52,5 +53,13 @@ public static class Game
         root["LevelsState"] = levels.ToJsonString();
         File.WriteAllText(prefs, root.ToJsonString());
         return prefs;
+    }
+
+    /// <summary>The win screen is on top with this achievement's picture and content.</summary>
+    public static void AssertWon(string screen, string achievement, string content)
+    {
+        string win = screen.Substring(screen.IndexOf("m_UI_UIWin [UIWin]"));
+        Assert.Contains("imgWinContent url=ui://Achievements/" + achievement + "\n", win);
+        Assert.Contains("txtWinContent \"" + content + "\"", win);
     }
 }
