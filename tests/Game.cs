@@ -41,18 +41,27 @@ public static class Game
         return "wait 2.5; click btnStart; click btnStartChapter1; click glistLevels/#" + (level - 1) + "; wait 3";
     }
 
-    /// <summary>A prefs file of a started game whose twenty levels are all unlocked.</summary>
-    public static string AllLevelsUnlocked()
+    /// <summary>A started game's prefs file, changed by change before the next start.</summary>
+    public static string Saved(Action<JsonObject> change)
     {
         string prefs = NewPrefs();
         Play("wait 0.2", prefs);
-        JsonNode root = JsonNode.Parse(File.ReadAllText(prefs));
-        JsonObject levels = JsonNode.Parse((string)root["LevelsState"]).AsObject();
-        foreach (string name in levels.Select(p => p.Key).ToList())
-            if (name != "Level_chapter2") levels[name] = 1;
-        root["LevelsState"] = levels.ToJsonString();
+        JsonObject root = JsonNode.Parse(File.ReadAllText(prefs)).AsObject();
+        change(root);
         File.WriteAllText(prefs, root.ToJsonString());
         return prefs;
+    }
+
+    /// <summary>A prefs file of a started game whose twenty levels are all unlocked.</summary>
+    public static string AllLevelsUnlocked()
+    {
+        return Saved(root =>
+        {
+            JsonObject levels = JsonNode.Parse((string)root["LevelsState"]).AsObject();
+            foreach (string name in levels.Select(p => p.Key).ToList())
+                if (name != "Level_chapter2") levels[name] = 1;
+            root["LevelsState"] = levels.ToJsonString();
+        });
     }
 
     /// <summary>The win screen is on top with this achievement's picture and content.</summary>
