@@ -18,6 +18,17 @@ public static class Program
     {
         Console.OutputEncoding = Encoding.UTF8;
         PlayerPrefs.path = args.Length > 0 ? args[0] : "playerprefs.json";
+        var clock = Stopwatch.StartNew();
+        // each line with the time it was typed
+        var commands = new BlockingCollection<(string, double)>();
+        var reader = new Thread(() =>
+        {
+            string line;
+            while ((line = Console.ReadLine()) != null) commands.Add((line, clock.Elapsed.TotalSeconds));
+            commands.Add(("quit", clock.Elapsed.TotalSeconds));
+        }) { IsBackground = true };
+        reader.Start();
+
         Engine.Init();
         Scenes.Register();
         SceneManager.LoadScene("AppEnter");
@@ -25,17 +36,8 @@ public static class Program
         Engine.Frame();
         Engine.Frame();
 
-        var commands = new BlockingCollection<string>();
-        var reader = new Thread(() =>
-        {
-            string line;
-            while ((line = Console.ReadLine()) != null) commands.Add(line);
-            commands.Add("quit");
-        }) { IsBackground = true };
-        reader.Start();
-
-        var clock = Stopwatch.StartNew();
-        double nextFrame = 0, waitUntil = 0;
+        // a wait counts from the command or wait before it, or from when it was typed if that is later
+        double nextFrame = 0, waitUntil = 0, mark = 0;
         while (true)
         {
             double now = clock.Elapsed.TotalSeconds;
@@ -46,14 +48,16 @@ public static class Program
             }
             nextFrame = Math.Max(nextFrame + 1 / 60.0, now);
             Engine.Frame();
-            if (now < waitUntil || !commands.TryTake(out string command)) continue;
+            if (now < waitUntil || !commands.TryTake(out var typed)) continue;
+            (string command, double typedAt) = typed;
             string[] words = command.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0) continue;
             if (words[0] == "quit") break;
             if (words[0] == "wait" && words.Length == 2 && double.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out double seconds))
-                waitUntil = clock.Elapsed.TotalSeconds + seconds;
+                mark = waitUntil = Math.Max(mark, typedAt) + seconds;
             else
             {
+                mark = now;
                 string reason = Run(words);
                 if (reason != null) Console.WriteLine(reason);
             }
