@@ -159,8 +159,6 @@ public class DataController : MonoBehaviour
 
         TipsJson = Resources.Load<TextAsset>("Tip").text;
         awardTime = TheAwardTime;
-        // Prefs.LifeTime must hold a parseable integer string before Awake; long.Parse throws
-        // otherwise.
         lifeTime = long.Parse(Prefs.LifeTime);
     }
 
@@ -235,7 +233,6 @@ public class DataController : MonoBehaviour
             Prefs.IsXunZhangGet = false;
 
             Prefs.TiLiNum = 50;
-            // Reset to the string form because Awake parses this value as a long.
             Prefs.LifeTime = "1";
         }
 

@@ -225,9 +225,7 @@ public class Prefs
         }
         get
         {
-            // No default is passed here, unlike the other string getters, so the library default
-            // applies when the key is unset.
-            return PlayerPrefs.GetString("LifeTime");
+            return PlayerPrefs.GetString("LifeTime", "1");
         }
     }
 

@@ -2,10 +2,11 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Text.Json.Nodes;
 using Xunit;
 
-/// <summary>Runs the built start with a fresh prefs file and typed commands, as a user would.</summary>
+/// <summary>Runs the built start with a fresh prefs file and typed commands, as a user would; what it writes to stderr comes last.</summary>
 public static class Game
 {
     public static string Play(string commands, string prefs = null)
@@ -21,13 +22,14 @@ public static class Game
         start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "Play.dll"));
         start.ArgumentList.Add(prefs);
         using var process = Process.Start(start);
-        process.ErrorDataReceived += (s, e) => { };
+        var errors = new StringBuilder();
+        process.ErrorDataReceived += (s, e) => { lock (errors) errors.AppendLine(e.Data); };
         process.BeginErrorReadLine();
         process.StandardInput.Write(commands.Replace("; ", "\n") + "\n");
         process.StandardInput.Close();
         string output = process.StandardOutput.ReadToEnd();
         process.WaitForExit();
-        return output;
+        return output + errors;
     }
 
     public static string NewPrefs()

@@ -15,9 +15,10 @@ public class Levels16To20Tests
     }
 
     [Fact]
-    public void Level17PaiqiuWinsByPaintingTheBallWithThePaintedBrush()
+    public void Level17PaiqiuWinsByPaintingTheBallWithThePaintedBrushOnceTheBallIsTapped()
     {
-        string screen = Game.Play(Game.Enter(17) + "; click shuazi; wait 0.6; drag BackPack/shuazi youqi; wait 0.7; click n82; wait 0.6; drag BackPack/n82 paiqiuxiaoguo; wait 2; screen", Game.AllLevelsUnlocked());
+        string screen = Game.Play(Game.Enter(17) + "; click shuazi; wait 0.6; drag BackPack/shuazi youqi; wait 0.7; click n82; wait 0.6; drag BackPack/n82 paiqiuxiaoguo; wait 0.5; click paiqiu; drag BackPack/n82 paiqiuxiaoguo; wait 2; screen", Game.AllLevelsUnlocked());
+        Assert.Contains("cannot drop onto paiqiuxiaoguo: it is hidden", screen);
         Game.AssertWon(screen, "paiqiu_1", "用蘸了油漆的刷子在排球上画了一张脸，孤岛上多了一个新朋友。");
     }
 

@@ -6,7 +6,9 @@ public class StartTests
     [Fact]
     public void StartsThroughLogoAndLoadingToTheMainMenu()
     {
-        string[] screens = Game.Play("screen; wait 0.7; screen; wait 2; screen").Split("UILogo\n");
+        string output = Game.Play("screen; wait 0.7; screen; wait 2; screen");
+        Assert.DoesNotContain("Error:", output);
+        string[] screens = output.Split("UILogo\n");
         Assert.Contains("LabelVersionNumber \"v 1.0.0\"", screens[1]);
         Assert.Matches("UILoadingWithBack\n(.*\n)*  lblTips \"..+\"", screens[2]);
         string menu = screens[2].Substring(screens[2].IndexOf("UIMain"));
