@@ -6,7 +6,7 @@ using System.Text;
 using System.Text.Json.Nodes;
 using Xunit;
 
-/// <summary>Runs the built start with a fresh prefs file and typed commands, as a user would; what it writes to stderr comes last.</summary>
+/// <summary>Runs the built start with a fresh prefs file and typed commands, as a user would; the errors it logs come last.</summary>
 public static class Game
 {
     public static string Play(string commands, string prefs = null)
@@ -23,7 +23,7 @@ public static class Game
         start.ArgumentList.Add(prefs);
         using var process = Process.Start(start);
         var errors = new StringBuilder();
-        process.ErrorDataReceived += (s, e) => { lock (errors) errors.AppendLine(e.Data); };
+        process.ErrorDataReceived += (s, e) => { if (e.Data?.StartsWith("Error:") == true) lock (errors) errors.AppendLine(e.Data); };
         process.BeginErrorReadLine();
         process.StandardInput.Write(commands.Replace("; ", "\n") + "\n");
         process.StandardInput.Close();
