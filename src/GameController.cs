@@ -470,14 +470,14 @@ public class GameController : MonoBehaviour
             umengController.instance.UmengEvent("huoqtili");
             if (!Prefs.IsADRemoved)
             {
-                // When ads are removed, the flag is set but no ad is requested, so no reward
-                // callback follows from this path.
                 GameController.inst.isTiliReward = true;
                 adController.instance.request_jili("", callback_Reward);
             }
             else
             {
+                // With ads removed, the stamina is given without an ad.
                 GameController.inst.isTiliReward = true;
+                callback_Reward();
             }
         });
     }

@@ -496,7 +496,7 @@ public class LevelController : MonoBehaviour
             aObject.Dispose();
         });
 
-        DragAndDropManager.inst.dragAgent.onDragMove.Add((context2) =>
+        DragAndDropManager.inst.dragAgent.onDragMove.Set((context2) =>
         {
             // Walks up from the touched object to the nearest ancestor with an onDrop listener.
             // That ancestor gets focus and onDragMove, and is remembered so it later receives
@@ -515,7 +515,7 @@ public class LevelController : MonoBehaviour
                 obj = obj.parent;
             }
             // Reached only when no ancestor listens for onDrop. Every remembered target is then
-            // sent onDragEnd.
+            // sent onDragEnd and forgotten.
             for (int i = 0; i < m_lastObjs.Count; i++)
             {
                 m_lastObjs[i].DispatchEvent("onDragEnd", null);
@@ -524,9 +524,10 @@ public class LevelController : MonoBehaviour
                     m_lastObjs.RemoveAt(i);
                 }
             }
+            m_lastObjs.Clear();
         });
 
-        DragAndDropManager.inst.dragAgent.onDragEnd.Add((conBaozhen) =>
+        DragAndDropManager.inst.dragAgent.onDragEnd.Set((conBaozhen) =>
         {
             // Only the first drag end is handled until bDragEndFlag is cleared, either by the
             // return tween or by the 0.5 s timers in the play methods.
@@ -535,7 +536,8 @@ public class LevelController : MonoBehaviour
             GObject obj = GRoot.inst.touchTarget;
             while (obj != null)
             {
-                for (int i = 0; i < m_lastObjs.Count; i++)
+                // Every remembered target is sent onDragEnd once, then forgotten.
+                for (int i = m_lastObjs.Count - 1; i >= 0; i--)
                 {
                     m_lastObjs[i].DispatchEvent("onDragEnd", null);
                     if (m_lastObjs[i] == obj)
@@ -543,6 +545,7 @@ public class LevelController : MonoBehaviour
                         m_lastObjs.RemoveAt(i);
                     }
                 }
+                m_lastObjs.Clear();
                 // The walk stops at the first object without an onDrop listener. The item goes
                 // back to the backpack unless an interaction has set isObj1AndObj2HaveEvent.
                 if ((!obj.hasEventListeners("onDrop")))

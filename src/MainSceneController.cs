@@ -47,7 +47,8 @@ public class MainSceneController : MonoBehaviour
             UI_btnLevelInGList gitem = m_UI_UIMain.m_glistLevels2.GetChildAt(i) as UI_btnLevelInGList;
             gitem.m_txtLevelNum.text = ( i + 21).ToString();
             gitem.m_txtLevelNum2.text = (i + 21).ToString();
-            gitem.m_c1.selectedIndex = DataController.inst.getLevelState(i + 21);
+            // As in the first list, locked state 0 shows as page 4.
+            gitem.m_c1.selectedIndex = DataController.inst.getLevelState(i + 21) == 0 ? 4 : 0;
         }
         m_UI_UIMain.m_glistLevels2.onClickItem.Add(new EventCallback1(itemLevelClicked));
 
@@ -111,7 +112,8 @@ public class MainSceneController : MonoBehaviour
                 else
                 {
                     // Waits 0.5 s so the selected state is visible, then changes scene and
-                    // disposes the menu; the menu must not be used after this callback.
+                    // disposes the menu; the menu takes no more taps until then.
+                    m_UI_UIMain.touchable = false;
                     DG.Tweening.TweenSettingsExtensions.AppendCallback(
 
                         DG.Tweening.TweenSettingsExtensions.AppendInterval(DOTween.Sequence(),

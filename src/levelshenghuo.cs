@@ -124,7 +124,7 @@ public class levelshenghuo : MonoBehaviour
         }
 
         // siyu uses the same sound sequence as the win, but it sets -1 and plays the loss
-        // transition t3.
+        // transition t3, which keeps the level locked as the win does.
         if(arg1 == "siyu")
         {
             DOTween.Sequence()
@@ -139,7 +139,7 @@ public class levelshenghuo : MonoBehaviour
             .Play();
             GameController.inst.currentAchievementIndex = -1;
             ETModel.umengController.instance.UmengEvent("sbrs3");
-            m_LevelController.playTransIndex(m_UI_LevelCurrent.m_Content.m_t3,false);
+            m_LevelController.playTransIndex(m_UI_LevelCurrent.m_Content.m_t3,true);
         }
     }
 

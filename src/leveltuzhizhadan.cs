@@ -110,6 +110,7 @@ public class leveltuzhizhadan : MonoBehaviour
         {
             GameController.inst.currentAchievementIndex = 1;
             ETModel.umengController.instance.UmengEvent("tgrs18");
+            m_UI_LevelCurrent.m_Content.m_t0.Stop();
             m_LevelController.playTransIndex(m_UI_LevelCurrent.m_Content.m_t2,true);
         }
     }

@@ -88,9 +88,9 @@ public class soundController : MonoBehaviour
 
     public void PlayingSound(string _soundName)
     {
-        // Gated by soundIsOn only. The clip plays at the main camera, so a camera tagged
-        // MainCamera must exist.
-        if (soundIsOn)
+        // Gated by soundIsOn and a known name. The clip plays at the main camera, so a camera
+        // tagged MainCamera must exist.
+        if (soundIsOn && FindSound(_soundName) < sound_List.Count)
             AudioSource.PlayClipAtPoint(sound_List[FindSound(_soundName)].audioClip, Camera.main.transform.position);
     }
 

@@ -19,10 +19,14 @@ public class Levels1To5Tests
     }
 
     [Fact]
-    public void Level3ShenghuoWinsByFeedingTheRoastedFish()
+    public void Level3ShenghuoWinsByFeedingTheRoastedFishAndTheRawFishLocksTheLevelAsItLoses()
     {
-        string screen = Game.Play(Game.Enter(3) + "; click woodbox; click woodbox; click woodbox; wait 0.6; click huochai; wait 0.6; drag BackPack/huochai chaidui; wait 0.7; click siyu; wait 0.6; drag BackPack/siyu fireeffect; wait 0.7; click kaoyu; wait 0.6; drag BackPack/kaoyu man_huangry; wait 2; screen", Game.AllLevelsUnlocked());
+        const string Fire = "; click woodbox; click woodbox; click woodbox; wait 0.6; click huochai; wait 0.6; drag BackPack/huochai chaidui; wait 0.7; click siyu; wait 0.6; ";
+        string screen = Game.Play(Game.Enter(3) + Fire + "drag BackPack/siyu fireeffect; wait 0.7; click kaoyu; wait 0.6; drag BackPack/kaoyu man_huangry; wait 2; screen", Game.AllLevelsUnlocked());
         Game.AssertWon(screen, "shenghuo_1", "用篝火烤好了鱼，饥饿的人吃得心满意足。");
+
+        string losing = Game.Play(Game.Enter(3) + Fire + "drag BackPack/siyu man_huangry; wait 0.7; screen", Game.AllLevelsUnlocked());
+        Assert.Contains("\n  block\n", losing);
     }
 
     [Fact]

@@ -26,7 +26,8 @@ public class MenuTests
     {
         string[] s = MenuScreens(Game.Play(Menu + "click btnStart; click btnStartChapter2; screen; "
             + "click btnStartChapter1; screen; click btnReturn1; wait 0.6; screen"));
-        Assert.Contains("glistLevels (hidden)\n  glistLevels2\n    btnLevelInGList c1=0\n      txtLevelNum \"21\"", s[0]);
+        // level 21 is still locked on a new game
+        Assert.Contains("glistLevels (hidden)\n  glistLevels2\n    btnLevelInGList c1=4\n      txtLevelNum \"21\"", s[0]);
         Assert.Contains("  glistLevels\n    btnLevelInGList c1=0\n      txtLevelNum \"1\"", s[1]);
         Assert.Contains("glistLevels2 (hidden)", s[1]);
         Assert.Equal(3, s.Length);
@@ -51,8 +52,9 @@ public class MenuTests
         Assert.Contains("ntili \"4\"", s[1]);
         Assert.DoesNotContain("UIWhichDay", s[1]);
 
-        string played = Game.Play(Menu + "click btnStart; click btnStartChapter1; click glistLevels/#0; "
-            + "wait 0.7; screen; wait 2.2; screen");
+        // a second level tapped while the first is starting takes nothing
+        string played = Game.Play(Menu + "click btnStart; click btnStartChapter1; click glistLevels/#0; click glistLevels/#1; "
+            + "wait 0.7; screen; wait 2.2; screen", Game.AllLevelsUnlocked());
         int level = played.IndexOf("levelyasuobinggan sceneChange=");
         Assert.True(level > 0, played);
         Assert.Matches("UIWhichDay\n(  .*\n)*  lblTitle \"1\"\n  lblLevelName \"压缩饼干\"", played.Substring(0, level));
@@ -83,6 +85,16 @@ public class MenuTests
         Assert.Contains("ntili \"45\"", s[4]);
         Assert.Contains("ntili \"+10\"", s[4]);
         Assert.DoesNotContain("m_UI_UITiLi", s[4]);
+
+        // with ads removed, yes gives the ten at once
+        string adsRemoved = Game.Saved(root =>
+        {
+            root["TiLiNum"] = 3;
+            root["IsADRemoved"] = 1;
+        });
+        string given = MenuScreens(Game.Play(Menu + "click n155; click btnYes; wait 0.1; screen", adsRemoved))[0];
+        Assert.Contains("ntili \"13\"", given);
+        Assert.DoesNotContain("m_UI_UITiLi", given);
     }
 
     [Fact]

@@ -16,7 +16,8 @@ public class StartTests
         Assert.Matches("ntiliTime \"04:5\\d\"", menu);
         Assert.Contains("RedPointTip (hidden)", menu);
         Assert.Single(Regex.Matches(menu, "btnLevelInGList c1=0\n      txtLevelNum \"1\""));
-        Assert.Equal(19, Regex.Matches(menu, "btnLevelInGList c1=4\n").Count);
+        // levels 2 to 21 are locked
+        Assert.Equal(20, Regex.Matches(menu, "btnLevelInGList c1=4\n").Count);
     }
 
     [Fact]

@@ -19,8 +19,8 @@ namespace FairyGUI
         {
             dragAgent = new GLoader { name = "DragAgent", touchable = false, sortingOrder = int.MaxValue };
             dragAgent.SetPivot(0.5f, 0.5f, true);
-            // Added first, so the drop is delivered before the game's own onDragEnd listeners run.
-            dragAgent.onDragEnd.Add(OnAgentDragEnd);
+            // A capture, so the drop is delivered before the game's own onDragEnd listeners run.
+            dragAgent.onDragEnd.AddCapture(OnAgentDragEnd);
         }
 
         public GLoader dragAgent { get; }

@@ -24,6 +24,7 @@ namespace FairyGUI
     public class EventListener
     {
         readonly List<Delegate> m_Callbacks = new List<Delegate>();
+        readonly List<EventCallback1> m_Captures = new List<EventCallback1>();
 
         internal EventListener(GObject owner, string type)
         {
@@ -33,12 +34,15 @@ namespace FairyGUI
 
         internal GObject owner { get; }
         internal string type { get; }
-        internal bool isEmpty => m_Callbacks.Count == 0;
+        internal bool isEmpty => m_Callbacks.Count == 0 && m_Captures.Count == 0;
 
         public void Add(EventCallback0 callback) { m_Callbacks.Add(callback); }
         public void Add(EventCallback1 callback) { m_Callbacks.Add(callback); }
         public void Remove(EventCallback0 callback) { m_Callbacks.Remove(callback); }
         public void Remove(EventCallback1 callback) { m_Callbacks.Remove(callback); }
+
+        /// <summary>Called before the other callbacks; Set leaves it in place.</summary>
+        public void AddCapture(EventCallback1 callback) { m_Captures.Add(callback); }
 
         public void Set(EventCallback0 callback)
         {
@@ -60,6 +64,7 @@ namespace FairyGUI
         internal bool CallAs(object sender, object data)
         {
             var context = new EventContext { sender = sender, data = data, type = type };
+            foreach (EventCallback1 capture in m_Captures.ToArray()) capture(context);
             foreach (Delegate callback in m_Callbacks.ToArray())
             {
                 if (callback is EventCallback1 withContext) withContext(context);
