@@ -90,8 +90,9 @@ public class soundController : MonoBehaviour
     {
         // Gated by soundIsOn and a known name. The clip plays at the main camera, so a camera
         // tagged MainCamera must exist.
-        if (soundIsOn && FindSound(_soundName) < sound_List.Count)
-            AudioSource.PlayClipAtPoint(sound_List[FindSound(_soundName)].audioClip, Camera.main.transform.position);
+        int index = FindSound(_soundName);
+        if (soundIsOn && index < sound_List.Count)
+            AudioSource.PlayClipAtPoint(sound_List[index].audioClip, Camera.main.transform.position);
     }
 
     /// <summary>
