@@ -368,7 +368,6 @@ public class DataController : MonoBehaviour
     /// <returns></returns>
     public string getLevelTip(string levelKey, int index)
     {
-        string resultText = string.Empty;
         List<LevelTips> tipsList = JsonConvert.DeserializeObject<List<LevelTips>>(TipsJson);
 
         foreach (var item in tipsList)
@@ -379,7 +378,7 @@ public class DataController : MonoBehaviour
                 return item.tip;
         }
 
-        return resultText;
+        return string.Empty;
     }
 
     /// <summary>
@@ -389,7 +388,6 @@ public class DataController : MonoBehaviour
     /// <returns></returns>
     public string getLocalValue(string key)
     {
-        string resultText = string.Empty;
         List<LevelTips> tipsList = JsonConvert.DeserializeObject<List<LevelTips>>(TipsJson);
         foreach (var item in tipsList)
         {
@@ -397,7 +395,7 @@ public class DataController : MonoBehaviour
                 return item.tip;
         }
 
-        return resultText;
+        return string.Empty;
     }
 
     // Update is called once per frame
@@ -417,7 +415,7 @@ public class DataController : MonoBehaviour
         //如果过的最后一个关卡不超过39 就开锁下一个关卡
         if (passedLevel <= 39)
         {
-            setLevelState(GameController.inst.getCurrentLevelIndex() + 1, 1);
+            setLevelState(passedLevel + 1, 1);
         }
     }
 }

@@ -207,8 +207,7 @@ public class GameController : MonoBehaviour
     public int getCurrentLevelIndex()
     {
         // Throws if no level has been entered yet, or if the index is not numeric.
-        int index = int.Parse(mLevelScenes.Index);
-        return index;
+        return int.Parse(mLevelScenes.Index);
     }
 
     /// <summary>
@@ -217,13 +216,12 @@ public class GameController : MonoBehaviour
     /// <param name="Index">level文件夹中的编号</param>
     public string getLevelScenesName(string Index)
     {
-        string name = string.Empty;
         foreach (LevelScenes scenes in mLevelScenesList)
         {
             if (scenes.Index == Index)
                 return scenes.SceneName;
         }
-        return name;
+        return string.Empty;
     }
 
     /// <summary>
@@ -231,16 +229,16 @@ public class GameController : MonoBehaviour
     /// </summary>
     public Achievements getAchievementsInfo(string Index)
     {
-        Achievements fuck = null;
+        Achievements result = null;
         List<Achievements> achievementsList = JsonConvert.DeserializeObject<List<Achievements>>(AchievementsJson);
         foreach(Achievements achievement in achievementsList)
         {
             // There is no break, so if indexes repeat, the last match wins. Returns null when
             // nothing matches. The achievement JSON is parsed again on every call.
             if (achievement.Index == Index)
-                fuck = achievement;
+                result = achievement;
         }
-        return fuck;
+        return result;
     }
 
     public void callback_Reward()
@@ -264,7 +262,7 @@ public class GameController : MonoBehaviour
         {
             // In the Main scene, the reward goes to the achievement detail if that panel is on the
             // root, and otherwise to the story detail.
-            if ((GRoot.inst.GetChild("UI_UIAchievement") as UI_UIAchievement) != null)
+            if (GRoot.inst.GetChild("UI_UIAchievement") != null)
             {
                 DOTween.Sequence().AppendInterval(0.016f).AppendCallback(() =>
                 {
@@ -389,17 +387,17 @@ public class GameController : MonoBehaviour
 
     public void showMessage(string keyTitle, string keyMsg)
     {
-        UI_UIYes mUI_UIYes1 = UI_UIYes.CreateInstance();
+        UI_UIYes mUI_UIYes = UI_UIYes.CreateInstance();
 
-        mUI_UIYes1.SetSize(GRoot.inst.width, GRoot.inst.height);
-        mUI_UIYes1.x = (GRoot.inst.width - mUI_UIYes1.width) / 2f;
-        GRoot.inst.AddChild(mUI_UIYes1.asCom);
-        mUI_UIYes1.m_lblTitle.text = DataController.inst.getLocalValue(keyTitle);
-        mUI_UIYes1.m_lblContent.text = DataController.inst.getLocalValue(keyMsg);
-        mUI_UIYes1.m_btnClose.onClick.Add(delegate ()
+        mUI_UIYes.SetSize(GRoot.inst.width, GRoot.inst.height);
+        mUI_UIYes.x = (GRoot.inst.width - mUI_UIYes.width) / 2f;
+        GRoot.inst.AddChild(mUI_UIYes.asCom);
+        mUI_UIYes.m_lblTitle.text = DataController.inst.getLocalValue(keyTitle);
+        mUI_UIYes.m_lblContent.text = DataController.inst.getLocalValue(keyMsg);
+        mUI_UIYes.m_btnClose.onClick.Add(delegate ()
         {
-            GRoot.inst.RemoveChild(mUI_UIYes1);
-            mUI_UIYes1.Dispose();
+            GRoot.inst.RemoveChild(mUI_UIYes);
+            mUI_UIYes.Dispose();
         });
 
     }
