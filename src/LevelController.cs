@@ -242,15 +242,15 @@ public class LevelController : MonoBehaviour
         // The scene name must contain '_' with the level index as its second part. For example
         // "Level_12" with achievement index 3 gives the key "12_3".
         string levelIndexString = SceneManager.GetActiveScene().name.Split(new char[] { '_' })[1];
-        string c = levelIndexString + "_" + GameController.inst.currentAchievementIndex;
-        Achievements achievements = GameController.inst.getAchievementsInfo(c);
+        string achievementIndex = levelIndexString + "_" + GameController.inst.currentAchievementIndex;
+        Achievements achievements = GameController.inst.getAchievementsInfo(achievementIndex);
         m_UI_UIWin.m_imgWinContent.icon = achievements.TipURL;
         m_UI_UIWin.m_txtWinContent.text = achievements.Content;
-        bool firstachievements = DataController.inst.getAchievementsState(c);
+        bool isAchieved = DataController.inst.getAchievementsState(achievementIndex);
         // The "new" badge shows only when this achievement had no recorded state before this win.
-        m_UI_UIWin.m_imgIsNew.visible = !firstachievements;
-        DataController.inst.setAchievementsState(c, 1);
-        DataController.inst.setAchievementsIsNew(c, 1);
+        m_UI_UIWin.m_imgIsNew.visible = !isAchieved;
+        DataController.inst.setAchievementsState(achievementIndex, 1);
+        DataController.inst.setAchievementsIsNew(achievementIndex, 1);
         DataController.inst.LevelPassed();
     }
 
@@ -298,19 +298,19 @@ public class LevelController : MonoBehaviour
             adController.instance.request_jili("", configQuestion);
         });
         string levelIndexString = SceneManager.GetActiveScene().name.Split(new char[] { '_' })[1];
-        string c = levelIndexString + "_" + GameController.inst.currentAchievementIndex;
-        Achievements achievements = GameController.inst.getAchievementsInfo(c);
+        string achievementIndex = levelIndexString + "_" + GameController.inst.currentAchievementIndex;
+        Achievements achievements = GameController.inst.getAchievementsInfo(achievementIndex);
         m_UI_UILose.m_imgLoseContent.icon = achievements.TipURL;
         m_UI_UILose.m_txtLoseContent.text = achievements.Content;
-        bool firstachievements = DataController.inst.getAchievementsState(c);
-        m_UI_UILose.m_imgIsNew.visible = !firstachievements;
+        bool isAchieved = DataController.inst.getAchievementsState(achievementIndex);
+        m_UI_UILose.m_imgIsNew.visible = !isAchieved;
         // A loss records the achievement only the first time, and always marks it with -1 where a
         // win marks it with 1.
-        if (!firstachievements)
+        if (!isAchieved)
         {
-            DataController.inst.setAchievementsState(c, 1);
+            DataController.inst.setAchievementsState(achievementIndex, 1);
         }
-        DataController.inst.setAchievementsIsNew(c, -1);
+        DataController.inst.setAchievementsIsNew(achievementIndex, -1);
     }
 
     private void configQuestion()
@@ -354,7 +354,7 @@ public class LevelController : MonoBehaviour
     private void clickTips(int index)
     {
 
-        int i = DataController.inst.getLevelTipsState(SceneManager.GetActiveScene().name.Split(new char[] { '_' })[1]);
+        int tipsState = DataController.inst.getLevelTipsState(SceneManager.GetActiveScene().name.Split(new char[] { '_' })[1]);
         GameController.inst.tipsIndex = index;
         // With ads removed, every tip is given without an ad.
         if (Prefs.IsADRemoved)
@@ -362,9 +362,9 @@ public class LevelController : MonoBehaviour
             GameController.inst.callback_Reward();
             return;
         }
-        // i is the stored tips state for this level. A tip needs an ad when i is below its index.
-        // For example, i = 1 makes tip 1 free and tips 2 and 3 need an ad.
-        if (i <= index - 1)
+        // A tip needs an ad when the stored tips state for this level is below its index. For
+        // example, a state of 1 makes tip 1 free and tips 2 and 3 need an ad.
+        if (tipsState <= index - 1)
         {
             // isTiliReward is cleared before the ad, so the shared callback_Reward runs with it
             // false for a tip.
@@ -438,7 +438,7 @@ public class LevelController : MonoBehaviour
         Debug.Log("onClicked" + ((GObject)context.sender).name);
         //拿起物品音效
         soundController.instance.PlayingSound("itemClicked");
-        GObject clickedItem = (GObject)((object)context.sender);
+        GObject clickedItem = (GObject)context.sender;
         Type mType = clickedItem.GetType();
         // The package name is the first dot-separated part of the runtime type's full name. For
         // example "UIDoggame.UI_Key" gives "UIDoggame". The resource is named by gameObjectName.
@@ -504,7 +504,7 @@ public class LevelController : MonoBehaviour
             GObject obj = GRoot.inst.touchTarget;
             while (obj != null)
             {
-                if ((obj.hasEventListeners("onDrop")))
+                if (obj.hasEventListeners("onDrop"))
                 {
                     obj.RequestFocus();
                     obj.DispatchEvent("onDragMove", null);
@@ -548,7 +548,7 @@ public class LevelController : MonoBehaviour
                 m_lastObjs.Clear();
                 // The walk stops at the first object without an onDrop listener. The item goes
                 // back to the backpack unless an interaction has set isObj1AndObj2HaveEvent.
-                if ((!obj.hasEventListeners("onDrop")))
+                if (!obj.hasEventListeners("onDrop"))
                 {
                     obj.RequestFocus();
                     if (!isObj1AndObj2HaveEvent)
@@ -593,7 +593,7 @@ public class LevelController : MonoBehaviour
         GRoot.inst.AddChild(aObjectIcon2);
         // The icon starts centred on the drag agent's position, then flies to the new backpack
         // slot.
-        aObjectIcon2.position = ((GObject)((object)conBaozhen.sender)).position - new Vector3(aObjectIcon2.width * 0.5f, aObjectIcon2.height * 0.5f);
+        aObjectIcon2.position = ((GObject)conBaozhen.sender).position - new Vector3(aObjectIcon2.width * 0.5f, aObjectIcon2.height * 0.5f);
         aObjectIcon2.SetPivot(0, 0, true);
         aObjectIcon2.TweenMove(m_UI.m_BackPack.LocalToRoot(aObject2.position, GRoot.inst), 0.5f).OnComplete(() =>
         {
