@@ -40,7 +40,7 @@ public class MainSceneController : MonoBehaviour
             gitem.m_txtLevelNum2.text = (i+1).ToString();
             gitem.m_c1.selectedIndex = DataController.inst.getLevelState(i + 1);
         }
-        m_UI_UIMain.m_glistLevels.onClickItem.Add(new EventCallback1(itemLevelClicked));
+        m_UI_UIMain.m_glistLevels.onClickItem.Add(itemLevelClicked);
 
         for (int i = 0; i < m_UI_UIMain.m_glistLevels2.numChildren; i++)
         {
@@ -50,7 +50,7 @@ public class MainSceneController : MonoBehaviour
             // As in the first list, locked state 0 shows as page 4.
             gitem.m_c1.selectedIndex = DataController.inst.getLevelState(i + 21) == 0 ? 4 : 0;
         }
-        m_UI_UIMain.m_glistLevels2.onClickItem.Add(new EventCallback1(itemLevelClicked));
+        m_UI_UIMain.m_glistLevels2.onClickItem.Add(itemLevelClicked);
 
         adController.instance.IOS_BuyRemoveAD();
     }
@@ -59,10 +59,10 @@ public class MainSceneController : MonoBehaviour
         for (int i = 0; i < m_UI_UIMain.m_glistLevels.numChildren; i++)
         {
             UI_btnLevelInGList gitem = m_UI_UIMain.m_glistLevels.GetChildAt(i) as UI_btnLevelInGList;
-            int localcode = DataController.inst.getLevelState(i + 1);
+            int levelState = DataController.inst.getLevelState(i + 1);
             // State 0 from DataController is shown as controller page 4, which blocks clicks in
             // itemLevelClicked; any other state becomes the playable page 0.
-            if (localcode == 0)
+            if (levelState == 0)
             {
                 gitem.m_c1.selectedIndex = 4;
             }
@@ -114,10 +114,7 @@ public class MainSceneController : MonoBehaviour
                     // Waits 0.5 s so the selected state is visible, then changes scene and
                     // disposes the menu; the menu takes no more taps until then.
                     m_UI_UIMain.touchable = false;
-                    DG.Tweening.TweenSettingsExtensions.AppendCallback(
-
-                        DG.Tweening.TweenSettingsExtensions.AppendInterval(DOTween.Sequence(),
-                             (0.5f)), () => {
+                    DOTween.Sequence().AppendInterval(0.5f).AppendCallback(() => {
                             GameController.inst.ChangeSceneToLevel(item.m_txtLevelNum.text);
                             GRoot.inst.RemoveChild(m_UI_UIMain);
                             m_UI_UIMain.Dispose();
@@ -143,23 +140,23 @@ public class MainSceneController : MonoBehaviour
 
         soundController.instance.PlayBGM();
 
-        m_UI_UIMain.m_btnShop.onClick.Add(new EventCallback1(OnBtnShopCallback));
-        m_UI_UIMain.m_btnSetting.onClick.Add(new EventCallback1(OnBtnSettingCallback));
-        m_UI_UIMain.m_btnAbout.onClick.Add(new EventCallback1(OnBtnAboutCallback));
+        m_UI_UIMain.m_btnShop.onClick.Add(OnBtnShopCallback);
+        m_UI_UIMain.m_btnSetting.onClick.Add(OnBtnSettingCallback);
+        m_UI_UIMain.m_btnAbout.onClick.Add(OnBtnAboutCallback);
 
-        m_UI_UIMain.m_btnHowToPlay.onClick.Add(new EventCallback1(OnBtnHowToPlayCallback));
+        m_UI_UIMain.m_btnHowToPlay.onClick.Add(OnBtnHowToPlayCallback);
 
         
-        m_UI_UIMain.m_btnReturn1.onClick.Add(new EventCallback0(()=> {
+        m_UI_UIMain.m_btnReturn1.onClick.Add(()=> {
             umengController.instance.UmengEvent("fhuianniu");
             m_UI_UIMain.m_t0.Play();
-        }));
+        });
         
-        m_UI_UIMain.m_btnStart.onClick.Add(new EventCallback1(OnBtnStartCallback));
-        m_UI_UIMain.m_btnAchieve.onClick.Add(new EventCallback1(OnBtnAchieveCallback));
+        m_UI_UIMain.m_btnStart.onClick.Add(OnBtnStartCallback);
+        m_UI_UIMain.m_btnAchieve.onClick.Add(OnBtnAchieveCallback);
 
-        m_UI_UIMain.m_btnStartChapter1.onClick.Add(new EventCallback1(OnClickedChapter));
-        m_UI_UIMain.m_btnStartChapter2.onClick.Add(new EventCallback1(OnClickedChapter2));
+        m_UI_UIMain.m_btnStartChapter1.onClick.Add(OnClickedChapter);
+        m_UI_UIMain.m_btnStartChapter2.onClick.Add(OnClickedChapter2);
 
         initLevelItems();
         itemStateUpdate();
@@ -234,7 +231,7 @@ public class MainSceneController : MonoBehaviour
         if (numGoodNew > 0 || numBadNew > 0)
         {
             m_UI_UIMain.m_RedPointTip.visible = true;
-            m_UI_UIMain.m_RedPointTip.m_lblNum.text = ""+ (numBadNew + numGoodNew).ToString();
+            m_UI_UIMain.m_RedPointTip.m_lblNum.text = (numBadNew + numGoodNew).ToString();
         }
         else {
             m_UI_UIMain.m_RedPointTip.visible = false;
@@ -318,7 +315,7 @@ public class MainSceneController : MonoBehaviour
         m_UI_UIAchievement = UI_UIAchievement.CreateInstance();
         m_UI_UIAchievement.ShowUI();
         m_UI_UIAchievement.name = "UI_UIAchievement";
-        m_UI_UIAchievement.m_btnReturn.onClick.Add(new EventCallback1(OnBtnReturnCallback));
+        m_UI_UIAchievement.m_btnReturn.onClick.Add(OnBtnReturnCallback);
         StartCoroutine(startLoad());
     }
     public IEnumerator startLoad() {

@@ -57,7 +57,7 @@ public class levelshenghuo : MonoBehaviour
         m_LevelController = GetComponent<LevelController>();
         // One delegate instance is shared by every pickable item, so the same handler object is
         // registered on each of them.
-        m_OnClickedCanPickedUp = new EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
         mStoryState = StoryState.init;
         m_UI_LevelCurrent.m_Content.m_c1.selectedIndex = 0;
     }

@@ -49,7 +49,7 @@ public class levelyezi : MonoBehaviour
         m_LevelController = GetComponent<LevelController>();
         // One shared delegate instance is added to every pickable item, so all of them route to
         // the same LevelController handler.
-        m_OnClickedCanPickedUp = new EventCallback1(m_LevelController.onClickedCanPickedUp);
+        m_OnClickedCanPickedUp = m_LevelController.onClickedCanPickedUp;
 
         mStoryState = StoryState.init;
 
