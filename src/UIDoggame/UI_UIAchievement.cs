@@ -390,9 +390,9 @@ namespace UIDoggame
             m_UI_UIAchievementDetail.x = (GRoot.inst.width - m_UI_UIAchievementDetail.width) / 2;
             GRoot.inst.AddChild(m_UI_UIAchievementDetail.asCom);
 
-            m_UI_UIAchievementDetail.m_lblTitle.text = DataController.inst.getLevelName(item.mAchievements.Index).ToString();
-            m_UI_UIAchievementDetail.m_achieveitem.url = (item.mAchievements.TipURL);
-            m_UI_UIAchievementDetail.m_txtWinContent.text = (item.mAchievements.Content);
+            m_UI_UIAchievementDetail.m_lblTitle.text = DataController.inst.getLevelName(item.mAchievements.Index);
+            m_UI_UIAchievementDetail.m_achieveitem.url = item.mAchievements.TipURL;
+            m_UI_UIAchievementDetail.m_txtWinContent.text = item.mAchievements.Content;
             // The new marker shows for any nonzero value, whether 1 or -1.
             m_UI_UIAchievementDetail.m_n44.visible = (DataController.inst.getAchievementsIsNew(item.mAchievements.Index) == 0) ? false : true;//new
 

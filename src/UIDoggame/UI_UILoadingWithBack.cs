@@ -29,22 +29,22 @@ namespace UIDoggame
             string id = guid.ToString();
 
             // Seeded from a new GUID's hash so the order differs between runs.
-            System.Random rst = new System.Random(id.GetHashCode());
+            System.Random random = new System.Random(id.GetHashCode());
 
-            List<string> lips = new List<string>();
+            List<string> tips = new List<string>();
 
-            lips.Add("喝着咖啡哼着歌,飞机就迫降了");
-            lips.Add("鲁滨逊没告诉过我们,椰子是天然的泻药");
-            lips.Add("广告是开发者唯一的收入,玩家不看广告我们就倒闭了");
-            lips.Add("如果开心,记得给一个五星好评");
+            tips.Add("喝着咖啡哼着歌,飞机就迫降了");
+            tips.Add("鲁滨逊没告诉过我们,椰子是天然的泻药");
+            tips.Add("广告是开发者唯一的收入,玩家不看广告我们就倒闭了");
+            tips.Add("如果开心,记得给一个五星好评");
 
-            int number = lips.Count;
+            int number = tips.Count;
 
-            while (number >= 1 && lips.Count >= 1 )
+            while (number >= 1 && tips.Count >= 1 )
             {
                 number--;
                 
-                int select = rst.Next(lips.Count);
+                int select = random.Next(tips.Count);
 
                 // Stops if the label reference is gone. A disposed component whose field is still
                 // set is not caught by this check.
@@ -53,8 +53,8 @@ namespace UIDoggame
                     break;
                 }
 
-                m_lblTips.text = lips[select];
-                lips.RemoveAt(select);
+                m_lblTips.text = tips[select];
+                tips.RemoveAt(select);
 
                 await Task.Delay(500);
                 

@@ -35,7 +35,7 @@ namespace UIDoggame
 		public void updateQuestionButtons()
 		{
 			int state = DataController.inst.getLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1]);
-			string locklevel2 = "已解锁";
+			string unlockedText = "已解锁";
 			// State n unlocks tip buttons up to n+1 and labels the first n tips as unlocked.
 			// States outside 0–3 leave the buttons as the layout set them.
 			switch (state)
@@ -51,7 +51,7 @@ namespace UIDoggame
 				case 1:
 					m_btnTip01.touchable = true;
 					m_btnTip01.grayed = false;
-					m_n43.text = locklevel2;
+					m_n43.text = unlockedText;
 					m_btnTip02.touchable = true;
 					m_btnTip02.grayed = false;
 					m_btnTip03.touchable = false;
@@ -60,23 +60,23 @@ namespace UIDoggame
 				case 2:
 					m_btnTip01.touchable = true;
 					m_btnTip01.grayed = false;
-					m_n43.text = locklevel2;
+					m_n43.text = unlockedText;
 					m_btnTip02.touchable = true;
 					m_btnTip02.grayed = false;
-					m_n46.text = locklevel2;
+					m_n46.text = unlockedText;
 					m_btnTip03.touchable = true;
 					m_btnTip03.grayed = false;
 					break;
 				case 3:
 					m_btnTip01.touchable = true;
 					m_btnTip01.grayed = false;
-					m_n43.text = locklevel2;
+					m_n43.text = unlockedText;
 					m_btnTip02.touchable = true;
 					m_btnTip02.grayed = false;
-					m_n46.text = locklevel2;
+					m_n46.text = unlockedText;
 					m_btnTip03.touchable = true;
 					m_btnTip03.grayed = false;
-					m_n49.text = locklevel2;
+					m_n49.text = unlockedText;
 					break;
 			}
 		}
