@@ -2,7 +2,7 @@ using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using Xunit;
 
-/// <summary>The main menu's jobs (issue 4), each run from the start with typed commands.</summary>
+/// <summary>The main menu's jobs, each run from the start with typed commands.</summary>
 public class MenuTests
 {
     const string Menu = "wait 2.5; ";
